@@ -299,7 +299,7 @@ namespace AeroCalc
 			switch (pressedbutton.Name)
 			{
 				// standard mode
-				case "Equal": Display.Text = Engine.InputKey(KeyList.Equal); break;
+				case "Equal": Display.Text = Engine.InputKey(KeyList.Equals); break;
 				case "Plus": Display.Text = Engine.InputKey(KeyList.Plus); break;
 				case "Minus": Display.Text = Engine.InputKey(KeyList.Minus); break;
 				case "Multiply": Display.Text = Engine.InputKey(KeyList.Multiply); break;
@@ -314,10 +314,10 @@ namespace AeroCalc
 				case "Pi": Display.Text = Engine.InputKey(KeyList.Pi); break;
 
 				// programmer / standard
-				case "ProgBracketOpen": Display.Text = Engine.InputKey(KeyList.OpenBracket); break;
-				case "ProgBracketClose": Display.Text = Engine.InputKey(KeyList.CloseBracket); break;
-				case "SciBracketOpen": Display.Text = Engine.InputKey(KeyList.OpenBracket); break;
-				case "SciBracketClose": Display.Text = Engine.InputKey(KeyList.CloseBracket); break;
+				case "ProgBracketOpen": Display.Text = Engine.InputKey(KeyList.BracketOpen); break;
+				case "ProgBracketClose": Display.Text = Engine.InputKey(KeyList.BracketClose); break;
+				case "SciBracketOpen": Display.Text = Engine.InputKey(KeyList.BracketOpen); break;
+				case "SciBracketClose": Display.Text = Engine.InputKey(KeyList.BracketClose); break;
 				case "ProgModulo": Display.Text = Engine.InputKey(KeyList.Modulo); break;
 				case "SciModulo": Display.Text = Engine.InputKey(KeyList.Modulo); break;
 				case "Logarithm": Display.Text = Engine.InputKey(KeyList.Logarithm); break;
@@ -328,27 +328,27 @@ namespace AeroCalc
 				case "RotateRight": Display.Text = Engine.InputKey(KeyList.RotateRight); break;
 				case "LeftShift": Display.Text = Engine.InputKey(KeyList.LeftShift); break;
 				case "RightShift": Display.Text = Engine.InputKey(KeyList.RightShift); break;
-				case "And": Display.Text = Engine.InputKey(KeyList.LogicalAnd); break;
-				case "Or": Display.Text = Engine.InputKey(KeyList.LogicalOr); break;
-				case "ExpressionOr": Display.Text = Engine.InputKey(KeyList.LogicalXor); break;
-				case "Not": Display.Text = Engine.InputKey(KeyList.LogicalNot); break;
+				case "And": Display.Text = Engine.InputKey(KeyList.And); break;
+				case "Or": Display.Text = Engine.InputKey(KeyList.Or); break;
+				case "ExpressionOr": Display.Text = Engine.InputKey(KeyList.Xor); break;
+				case "Not": Display.Text = Engine.InputKey(KeyList.Not); break;
 
 				// scientific
-				case "Integer": Display.Text = Engine.InputKey(KeyList.Integer); break;
-				case "sinh": Display.Text = Engine.InputKey(KeyList.Sinh); break;
-				case "sin": Display.Text = Engine.InputKey(KeyList.Sin); break;
-				case "cosh": Display.Text = Engine.InputKey(KeyList.Cosh); break;
-				case "cos": Display.Text = Engine.InputKey(KeyList.Cos); break;
-				case "tanh": Display.Text = Engine.InputKey(KeyList.Tanh); break;
-				case "tan": Display.Text = Engine.InputKey(KeyList.Tan); break;
-				case "square": Display.Text = Engine.InputKey(KeyList.Square); break;
-				case "cube": Display.Text = Engine.InputKey(KeyList.Cube); break;
+				case "Integer": Display.Text = Engine.InputKey(KeyList.Int); break;
+				case "sinh": Display.Text = Engine.InputKey(KeyList.sinh); break;
+				case "sin": Display.Text = Engine.InputKey(KeyList.sin); break;
+				case "cosh": Display.Text = Engine.InputKey(KeyList.cosh); break;
+				case "cos": Display.Text = Engine.InputKey(KeyList.cos); break;
+				case "tanh": Display.Text = Engine.InputKey(KeyList.tanh); break;
+				case "tan": Display.Text = Engine.InputKey(KeyList.tan); break;
+				case "square": Display.Text = Engine.InputKey(KeyList.Power2); break;
+				case "cube": Display.Text = Engine.InputKey(KeyList.Power3); break;
 				case "PowerY": Display.Text = Engine.InputKey(KeyList.PowerY); break;
 				case "Power10": Display.Text = Engine.InputKey(KeyList.Power10); break;
 				case "Factorial": Display.Text = Engine.InputKey(KeyList.Factorial); break;
 				case "Exponent": Display.Text = Engine.InputKey(KeyList.Exponent); break;
 				case "CubeRoot": Display.Text = Engine.InputKey(KeyList.CubeRoot); break;
-				case "YRoot": Display.Text = Engine.InputKey(KeyList.YRoot); break;
+				case "YRoot": Display.Text = Engine.InputKey(KeyList.yRoot); break;
 			}
 			Animator.Animate(Display, Animation.Effect.Slide, 100, 90);
 		}
