@@ -54,6 +54,12 @@ namespace AeroCalc.Tests
             return Display;
         }
 
+        public void ClickLabel(string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Find(name), new object[] { EventArgs.Empty });
+        }
+
         /// <summary>Presses a key where the window takes keys, in its focus capture box.</summary>
         public void Press(Keys key)
         {

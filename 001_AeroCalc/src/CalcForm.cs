@@ -179,22 +179,21 @@ namespace AeroCalc
 		private void FocusCapture_KeyDown(object sender, KeyEventArgs e)
 		{
 			// check key
-			string keys = new KeysConverter().ConvertToString(e.KeyCode);
-			switch (keys)
+			switch (e.KeyCode)
 			{
 				// number key (top)
-				case "1": One.PerformClick(); break;
-				case "2": Two.PerformClick(); break;
-				case "3": Three.PerformClick(); break;
-				case "4": Four.PerformClick(); break;
-				case "5": Five.PerformClick(); break;
-				case "6": Six.PerformClick(); break;
-				case "7": Seven.PerformClick(); break;
-				case "8": Eight.PerformClick(); break;
-				case "9": Nine.PerformClick(); break;
-				case "0": Zero.PerformClick(); break;
-				case "Back": Erase.PerformClick(); break;
-				case "Enter": Equal.PerformClick(); break;
+				case Keys.D1: One.PerformClick(); break;
+				case Keys.D2: Two.PerformClick(); break;
+				case Keys.D3: Three.PerformClick(); break;
+				case Keys.D4: Four.PerformClick(); break;
+				case Keys.D5: Five.PerformClick(); break;
+				case Keys.D6: Six.PerformClick(); break;
+				case Keys.D7: Seven.PerformClick(); break;
+				case Keys.D8: Eight.PerformClick(); break;
+				case Keys.D9: Nine.PerformClick(); break;
+				case Keys.D0: Zero.PerformClick(); break;
+				case Keys.Back: Erase.PerformClick(); break;
+				case Keys.Enter: Equal.PerformClick(); break;
 			}
 
 			// number key (numpads)

@@ -49,6 +49,7 @@ namespace CalcEngine
 
         public Calculator()
         {
+            AllowFloatingPointOutput = true;
             Initialize();
         }
 
@@ -64,7 +65,6 @@ namespace CalcEngine
             currentInput = 0;
             this.Parser = new MathParser(false, true, true);
             Output = "0";
-            AllowFloatingPointOutput = true;
 
             // The bitwise functions cast decimals to Int64, dropping any fraction, so 5.9 And 3 is
             // treated as 5 And 3, which gives 1.
@@ -173,6 +173,15 @@ namespace CalcEngine
                         break;
                     case KeyList.Divide:
                         Press_Divide();
+                        break;
+                    case KeyList.SquareRoot:
+                        Press_SquareRoot();
+                        break;
+                    case KeyList.Percent:
+                        Press_Percent();
+                        break;
+                    case KeyList.Reciprocal:
+                        Press_Reciprocal();
                         break;
                     case KeyList.Negate:
                         Press_Negate();
@@ -386,6 +395,24 @@ namespace CalcEngine
                 input[currentInput] = decimal.Negate(decimal.Parse(input[currentInput])).ToString();
         }
 
+        void Press_SquareRoot()
+        {
+            input[currentInput] = Operations.SquareRoot(decimal.Parse(input[currentInput])).ToString();
+        }
+
+        void Press_Percent()
+        {
+            input[currentInput] = Operations.Divide(decimal.Parse(input[currentInput]), 100).ToString();
+        }
+
+        /// <summary>
+        /// Of 0 this throws "#DIV/0!", which InputKey shows as the value.
+        /// </summary>
+        void Press_Reciprocal()
+        {
+            input[currentInput] = Operations.Divide(1, decimal.Parse(input[currentInput])).ToString();
+        }
+
         void Press_Clear()
         {
             input[currentInput] = String.Empty;
@@ -459,16 +486,18 @@ namespace CalcEngine
         }
 
         /// <summary>
-        /// Both of these are arithmetic shifts by one bit, not rotations: bits moved past either
-        /// end are lost. 5 becomes 10 here, and 5 becomes 2 in the right shift.
+        /// Both of these rotate the 64-bit value by one bit: the bit that leaves one end comes back
+        /// at the other. 5 becomes 10 here, and 5 becomes 2 with the top bit set in the right one.
         /// </summary>
         void Press_RotateLeft()
         {
-            input[currentInput] = (Int64.Parse(input[currentInput]) << 1).ToString();
+            UInt64 value = (UInt64)Int64.Parse(input[currentInput]);
+            input[currentInput] = ((Int64)(value << 1 | value >> 63)).ToString();
         }
         void Press_RotateRight()
         {
-            input[currentInput] = (Int64.Parse(input[currentInput]) >> 1).ToString();
+            UInt64 value = (UInt64)Int64.Parse(input[currentInput]);
+            input[currentInput] = ((Int64)(value >> 1 | value << 63)).ToString();
         }
 
         /// <summary>
@@ -668,8 +697,8 @@ namespace CalcEngine
         }
 
         /// <summary>
-        /// int.Parse rejects fractional input, and the int result overflows without warning beyond
-        /// 12!, so 13! gives a wrong number.
+        /// int.Parse rejects fractional input. The result is a decimal, so past 27! the overflow
+        /// shows as the error text.
         /// </summary>
         void Press_Factorial()
         {
@@ -699,7 +728,7 @@ namespace CalcEngine
         /// <summary>
         /// Recursive factorial; any n of 1 or less, including negative numbers, returns 1.
         /// </summary>
-        int RecursFact(int n)
+        decimal RecursFact(int n)
         {
             if (n <= 1) // 1! = 1, and 0! = 1
             {

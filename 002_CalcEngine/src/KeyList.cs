@@ -20,10 +20,6 @@ namespace CalcEngine
         Minus,
         Multiply,
         Divide,
-        /// <summary>
-        /// InputKey has no case for SquareRoot, Percent or Reciprocal; those keys leave the
-        /// expression unchanged.
-        /// </summary>
         SquareRoot,	
         Percent,	
         Reciprocal,	
