@@ -36,6 +36,13 @@ namespace AeroCalc.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Closes the window, which saves its settings, and opens a new one.</summary>
+        public void Reopen()
+        {
+            Form.Close();
+            Open();
+        }
+
         public Control Find(string name)
         {
             return Form.Controls.Find(name, true)[0];

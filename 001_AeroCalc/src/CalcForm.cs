@@ -835,7 +835,7 @@ namespace AeroCalc
 			if (IsConnectedToInternet() == true)
 			{
 				WebClient Downloader = new WebClient();
-				Downloader.DownloadFile(new Uri("https://docs.google.com/uc?id=UPDATE_FILE_ID&export=download"),
+				Downloader.DownloadFile(new Uri(new IniFile(Directory.GetCurrentDirectory() + "\\Settings.ini").ReadValue("aerocalc", "updatefileurl")),
 							Directory.GetCurrentDirectory() + "\\UpdateVersion.txt");
 				string[] DetailList = File.ReadAllLines(Directory.GetCurrentDirectory() + "\\UpdateVersion.txt");
 				Downloader.Dispose();
@@ -1109,7 +1109,7 @@ namespace AeroCalc
 			try
 			{
 				using (WebClient cli = new WebClient())
-				using (cli.OpenRead("http://www.google.com"))
+				using (cli.OpenRead(new IniFile(Directory.GetCurrentDirectory() + "\\Settings.ini").ReadValue("aerocalc", "connectioncheckurl")))
 				{
 					return true;
 				}
