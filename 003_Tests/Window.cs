@@ -63,15 +63,19 @@ namespace AeroCalc.Tests
 
         public void ClickLabel(string name)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Find(name), new object[] { EventArgs.Empty });
+            Raise(name, "OnClick", EventArgs.Empty);
         }
 
         /// <summary>Presses a key where the window takes keys, in its focus capture box.</summary>
         public void Press(Keys key)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Find("FocusCapture"), new object[] { new KeyEventArgs(key) });
+            Raise("FocusCapture", "OnKeyDown", new KeyEventArgs(key));
+        }
+
+        void Raise(string name, string handler, EventArgs e)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Find(name), new object[] { e });
         }
 
         public string Setting(string key)
