@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -21,6 +22,29 @@ namespace AeroCalc.Tests
                 Assert.Equal("2", window.Setting("defaultlogbase"));
                 window.Click("MenuButton", "ModeScientific");
                 Assert.Equal("3", window.Click("Eight", "Logarithm"));
+            }
+        }
+
+        [Fact]
+        public void RadiansFontAndAnimationsAreSavedAndUsed()
+        {
+            using (Window window = new Window())
+            {
+                window.Click("MenuButton", "ModeSettings");
+                ((CheckBox)window.Find("RadianDegreeSelector")).Checked = true;
+                ((ComboBox)window.Find("NAero_FontSelector")).SelectedItem = "Carlito";
+                ((CheckBox)window.Find("AnimationSelector")).Checked = false;
+                Assert.Equal("True", window.Setting("useradians"));
+                Assert.Equal("Carlito", window.Setting("font"));
+                Assert.Equal("False", window.Setting("noanimations"));
+                Assert.Equal("Carlito", window.Find("Display").Font.Name);
+
+                // The mode switches now slide through Animation and AnimateWindow.
+                window.Click("MenuButton", "ModeProgrammer");
+                Assert.True(window.Find("ProgrammerCalcPanel1").Visible);
+                window.Click("MenuButton", "ModeScientific");
+                Assert.False(window.Find("ProgrammerCalcPanel1").Visible);
+                Assert.Equal(Math.Sin(3).ToString(), window.Click("Three", "sin"));
             }
         }
 
