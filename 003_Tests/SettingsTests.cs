@@ -20,6 +20,8 @@ namespace AeroCalc.Tests
                 window.Click("MenuButton", "ModeSettings");
                 ((NumericUpDown)window.Find("NAero_LogBaseSelector")).Value = 2;
                 Assert.Equal("2", window.Setting("defaultlogbase"));
+                Assert.Equal("Calibri", window.Setting("font"));
+                Assert.Equal("Calibri", window.Find("NAero_FontSelector").Text);
                 window.Click("MenuButton", "ModeScientific");
                 Assert.Equal("3", window.Click("Eight", "Logarithm"));
             }
@@ -32,12 +34,12 @@ namespace AeroCalc.Tests
             {
                 window.Click("MenuButton", "ModeSettings");
                 ((CheckBox)window.Find("RadianDegreeSelector")).Checked = true;
-                ((ComboBox)window.Find("NAero_FontSelector")).SelectedItem = "Carlito";
+                ((ComboBox)window.Find("NAero_FontSelector")).SelectedItem = "DejaVu Sans";
                 ((CheckBox)window.Find("AnimationSelector")).Checked = false;
                 Assert.Equal("True", window.Setting("useradians"));
-                Assert.Equal("Carlito", window.Setting("font"));
+                Assert.Equal("DejaVu Sans", window.Setting("font"));
                 Assert.Equal("False", window.Setting("noanimations"));
-                Assert.Equal("Carlito", window.Find("Display").Font.Name);
+                Assert.Equal("DejaVu Sans", window.Find("Display").Font.Name);
 
                 // The mode switches now slide through Animation and AnimateWindow.
                 window.Click("MenuButton", "ModeProgrammer");
