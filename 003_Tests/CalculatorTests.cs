@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using CalcEngine;
 using Xunit;
 
@@ -60,6 +62,41 @@ namespace AeroCalc.Tests
             Assert.Equal("2", Type(engine, "5", KeyList.Divide, KeyList.Two, KeyList.Equals));
             engine.InputKey(KeyList.Cancel);
             Assert.Equal("4", Type(engine, "7", KeyList.Divide, KeyList.Two, KeyList.Equals));
+        }
+
+        [Fact]
+        public void KeyAfterAnErrorStartsANewOperand()
+        {
+            Calculator engine = new Calculator();
+            Assert.Equal("#DIV/0!", Type(engine, "0", KeyList.Reciprocal));
+            Assert.Equal("#DIV/0!3", Type(engine, "9", KeyList.SquareRoot));
+            // Equals empties the segments before its error.
+            string error = Type(engine, "", KeyList.Cancel, KeyList.One, KeyList.Divide, KeyList.Zero, KeyList.Equals);
+            Assert.Equal(error + "3", Type(engine, "9", KeyList.SquareRoot));
+        }
+
+        [Fact]
+        public void LogarithmIsInBaseTenUntilTheBaseIsSet()
+        {
+            Assert.Equal("2", Type(new Calculator(), "100", KeyList.Logarithm));
+        }
+
+        [Fact]
+        public void CommaDecimalCultureStillReadsAndShowsPeriods()
+        {
+            CultureInfo before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Calculator engine = new Calculator();
+                Assert.Equal("-1.5", Type(engine, "1", KeyList.Period, KeyList.Five, KeyList.Negate));
+                Assert.Equal("-0.5", Type(engine, "", KeyList.Plus, KeyList.One, KeyList.Equals));
+                Assert.Equal("0.25", engine.InputKey(KeyList.Power2));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = before;
+            }
         }
 
         [Fact]

@@ -79,9 +79,9 @@ namespace AeroCalc.Tests
                 Assert.Equal("0.5", window.Click("Three", "Zero", "sin"));
                 Assert.Equal("0.5", window.Click("Cancel", "Six", "Zero", "cos"));
                 Assert.Equal("1", window.Click("Cancel", "Four", "Five", "tan"));
-                Assert.Equal("0", window.Click("Cancel", "Zero", "sinh"));
-                Assert.Equal("1", window.Click("Cancel", "Zero", "cosh"));
-                Assert.Equal("0", window.Click("Cancel", "Zero", "tanh"));
+                Assert.Equal(Math.Sinh(1).ToString(), window.Click("Cancel", "One", "sinh"));
+                Assert.Equal(Math.Cosh(1).ToString(), window.Click("Cancel", "One", "cosh"));
+                Assert.Equal(Math.Tanh(1).ToString(), window.Click("Cancel", "One", "tanh"));
                 Assert.Equal("144", window.Click("Cancel", "One", "Two", "square"));
                 Assert.Equal("27", window.Click("Cancel", "Three", "cube"));
                 Assert.Equal("1024", window.Click("Cancel", "Two", "PowerY", "One", "Zero", "Equal"));

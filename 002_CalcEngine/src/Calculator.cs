@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Mathos.Parser;
 
@@ -40,8 +41,8 @@ namespace CalcEngine
         public bool AllowFloatingPointOutput { get; set; }
 
         /// <summary>
-        /// Base used by the Logarithm key and by the parser's "log" function; RefreshLogBase must
-        /// run after changing it so the parser function is rebuilt.
+        /// Base used by the Logarithm key and by the parser's "log" function, 10 until it is set;
+        /// RefreshLogBase must run after changing it so the parser function is rebuilt.
         /// </summary>
         public int LogBase { get; set; }
 
@@ -50,6 +51,7 @@ namespace CalcEngine
         public Calculator()
         {
             AllowFloatingPointOutput = true;
+            LogBase = 10;
             Initialize();
         }
 
@@ -303,10 +305,13 @@ namespace CalcEngine
             }
             catch (Exception ex)
             {
-                // The extra empty segment means the next key starts a new segment after the error
-                // text, not appending to it.
-                input.Add(string.Empty);
+                // The error text replaces the current segment (Equals has emptied the list, so it
+                // gets one first), and the new empty segment after it takes the next key, so that
+                // key does not append to the error text.
+                if (input.Count == currentInput)
+                    input.Add(string.Empty);
                 input[currentInput] = ex.Message;
+                AddNewInput(string.Empty);
                 return ex.Message;
             }
         }
@@ -356,7 +361,7 @@ namespace CalcEngine
             // With floating-point output turned off, the result is rounded to a whole number.
             // Math.Round on a decimal uses banker's rounding, so 2.5 becomes 2.
             if (AllowFloatingPointOutput == true)
-                input.Add( this.Parser.Parse(string.Join(string.Empty, Text)).ToString() );
+                input.Add( this.Parser.Parse(string.Join(string.Empty, Text)).ToString(CultureInfo.InvariantCulture) );
             else
                 input.Add(Math.Round(this.Parser.Parse(string.Join(string.Empty, Text)),0).ToString());
         }
@@ -392,17 +397,17 @@ namespace CalcEngine
         void Press_Negate()
         {
             if(!string.IsNullOrEmpty(input[currentInput]) )
-                input[currentInput] = decimal.Negate(decimal.Parse(input[currentInput])).ToString();
+                input[currentInput] = decimal.Negate(decimal.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
         }
 
         void Press_SquareRoot()
         {
-            input[currentInput] = Operations.SquareRoot(decimal.Parse(input[currentInput])).ToString();
+            input[currentInput] = Operations.SquareRoot(decimal.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
         }
 
         void Press_Percent()
         {
-            input[currentInput] = Operations.Divide(decimal.Parse(input[currentInput]), 100).ToString();
+            input[currentInput] = Operations.Divide(decimal.Parse(input[currentInput], CultureInfo.InvariantCulture), 100).ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -410,7 +415,7 @@ namespace CalcEngine
         /// </summary>
         void Press_Reciprocal()
         {
-            input[currentInput] = Operations.Divide(1, decimal.Parse(input[currentInput])).ToString();
+            input[currentInput] = Operations.Divide(1, decimal.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
         }
 
         void Press_Clear()
@@ -441,7 +446,7 @@ namespace CalcEngine
         /// </summary>
         void Press_Logarithm()
         {
-            input[currentInput] = Math.Log(double.Parse(input[currentInput]), this.LogBase).ToString();
+            input[currentInput] = Math.Log(double.Parse(input[currentInput], CultureInfo.InvariantCulture), this.LogBase).ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -579,25 +584,25 @@ namespace CalcEngine
 
         void Press_Pi()
         {
-             input[currentInput] = Math.PI.ToString();
+             input[currentInput] = Math.PI.ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>
-        /// In degree mode the value is first converted to radians, so 30 becomes π/6. This
-        /// conversion also applies to the hyperbolic keys.
+        /// In degree mode the value is first converted to radians, so 30 becomes π/6. The
+        /// hyperbolic keys take no angle, so they use the value as typed in both modes.
         /// </summary>
         void Press_sinh()
         {
             if (UseRadians)
             {
                 input[currentInput] = Math.Sinh(
-                    double.Parse(input[currentInput])).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             }
 
             else
             {
                 input[currentInput] = Math.Sinh(
-                    double.Parse(input[currentInput]) * Math.PI / 180).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             }
         }
 
@@ -606,13 +611,13 @@ namespace CalcEngine
             if (UseRadians)
             {
                 input[currentInput] = Math.Sin(
-                    double.Parse(input[currentInput])).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             }
 
             else
             {
                 input[currentInput] = Math.Sin(
-                    double.Parse(input[currentInput]) * Math.PI / 180).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture) * Math.PI / 180).ToString(CultureInfo.InvariantCulture);
             }
         }
 
@@ -621,13 +626,13 @@ namespace CalcEngine
             if (UseRadians)
             {
                 input[currentInput] = Math.Cosh(
-                    double.Parse(input[currentInput])).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             }
 
             else
             {
                 input[currentInput] = Math.Cosh(
-                    double.Parse(input[currentInput]) * Math.PI / 180).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             }
         }
 
@@ -636,13 +641,13 @@ namespace CalcEngine
             if (UseRadians)
             {
                 input[currentInput] = Math.Cos(
-                    double.Parse(input[currentInput])).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             }
 
             else
             {
                 input[currentInput] = Math.Cos(
-                    double.Parse(input[currentInput]) * Math.PI / 180).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture) * Math.PI / 180).ToString(CultureInfo.InvariantCulture);
             }
         }
 
@@ -651,13 +656,13 @@ namespace CalcEngine
             if (UseRadians)
             {
                 input[currentInput] = Math.Tanh(
-                    double.Parse(input[currentInput])).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             }
 
             else
             {
                 input[currentInput] = Math.Tanh(
-                    double.Parse(input[currentInput]) * Math.PI / 180).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             }
         }
 
@@ -666,24 +671,24 @@ namespace CalcEngine
             if (UseRadians)
             {
                 input[currentInput] = Math.Tan(
-                    double.Parse(input[currentInput])).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
             }
 
             else
             {
                 input[currentInput] = Math.Tan(
-                    double.Parse(input[currentInput]) * Math.PI / 180).ToString();
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture) * Math.PI / 180).ToString(CultureInfo.InvariantCulture);
             }
         }
 
         void Press_Power2()
         {
-            input[currentInput] = Math.Pow(double.Parse(input[currentInput]), 2.0).ToString();
+            input[currentInput] = Math.Pow(double.Parse(input[currentInput], CultureInfo.InvariantCulture), 2.0).ToString(CultureInfo.InvariantCulture);
         }
 
         void Press_Power3()
         {
-            input[currentInput] = Math.Pow(double.Parse(input[currentInput]), 3.0).ToString();
+            input[currentInput] = Math.Pow(double.Parse(input[currentInput], CultureInfo.InvariantCulture), 3.0).ToString(CultureInfo.InvariantCulture);
         }
         void Press_PowerY()
         {
@@ -693,7 +698,7 @@ namespace CalcEngine
 
         void Press_Power10()
         {
-            input[currentInput] = Math.Pow(10, double.Parse(input[currentInput])).ToString();
+            input[currentInput] = Math.Pow(10, double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -707,12 +712,12 @@ namespace CalcEngine
 
         void Press_Exponent()
         {
-            input[currentInput] = Math.Exp(double.Parse(input[currentInput])).ToString();
+            input[currentInput] = Math.Exp(double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
         }
 
         void Press_CubeRoot()
         {
-            input[currentInput] = Math.Pow(double.Parse(input[currentInput]), 1.0/3.0).ToString();
+            input[currentInput] = Math.Pow(double.Parse(input[currentInput], CultureInfo.InvariantCulture), 1.0/3.0).ToString(CultureInfo.InvariantCulture);
         }
         void Press_YRoot()
         {
