@@ -39,9 +39,13 @@ namespace AeroCalc.Tests
                 foreach (Keys key in new[] { Keys.D1, Keys.NumPad2, Keys.Shift | Keys.Oemplus, Keys.D3, Keys.Back, Keys.D4, Keys.Enter })
                     window.Press(key);
                 Assert.Equal("16", window.Display);
-                foreach (Keys key in new[] { Keys.OemMinus, Keys.D6, Keys.OemQuestion, Keys.D2, Keys.Shift | Keys.Oem8, Keys.D3, Keys.Oemplus })
+                foreach (Keys key in new[] { Keys.OemMinus, Keys.D6, Keys.OemQuestion, Keys.D2, Keys.Shift | Keys.D8, Keys.D3, Keys.Oemplus })
                     window.Press(key);
                 Assert.Equal("7", window.Display);
+                window.Click("Cancel");
+                foreach (Keys key in new[] { Keys.D5, Keys.D0, Keys.Shift | Keys.D5 })
+                    window.Press(key);
+                Assert.Equal("0.5", window.Display);
             }
         }
 

@@ -15,9 +15,9 @@ namespace AeroCalc.Tests
     {
         /// <summary>
         /// Serves a package with one file and the given version, points Settings.ini at the server
-        /// and clicks Check for updates.
+        /// (its version file, or another path) and clicks Check for updates.
         /// </summary>
-        static UpdateServer CheckAgainst(Window window, string version)
+        static UpdateServer CheckAgainst(Window window, string version, string versionFile = "version.txt")
         {
             string package = Path.Combine(window.Folder, "package");
             Directory.CreateDirectory(package);
@@ -32,7 +32,7 @@ namespace AeroCalc.Tests
             string address = "http://127.0.0.1:" + port + "/";
             IniFile settings = new IniFile(Path.Combine(window.Folder, "Settings.ini"));
             settings.WriteValue("aerocalc", "connectioncheckurl", address);
-            settings.WriteValue("aerocalc", "updatefileurl", address + "version.txt");
+            settings.WriteValue("aerocalc", "updatefileurl", address + versionFile);
             window.Click("MenuButton", "ModeSettings", "NAero_UpdateCheck");
             return server;
         }
@@ -63,6 +63,23 @@ namespace AeroCalc.Tests
             using (Window window = new Window())
             {
                 CheckAgainst(window, "3").Stop();
+                Assert.Equal("There were no updates available currently.", window.Find("UpdateLabel1").Text);
+            }
+        }
+
+        [Fact]
+        public void MissingVersionFileIsShownInAMessageAndTheWindowStays()
+        {
+            using (Window window = new Window())
+            {
+                string caption = null;
+                using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    closer.Tick += (sender, e) => caption = caption ?? window.CloseOtherForm();
+                    closer.Start();
+                    CheckAgainst(window, "4", "missing.txt").Stop();
+                }
+                Assert.Equal("AeroCalc", caption);
                 Assert.Equal("There were no updates available currently.", window.Find("UpdateLabel1").Text);
             }
         }

@@ -78,6 +78,18 @@ namespace AeroCalc.Tests
                 .Invoke(Find(name), new object[] { e });
         }
 
+        /// <summary>Closes the first open form that is not the window, such as a message box, and returns its caption.</summary>
+        public string CloseOtherForm()
+        {
+            foreach (Form open in Application.OpenForms)
+                if (open != Form)
+                {
+                    open.Close();
+                    return open.Text;
+                }
+            return null;
+        }
+
         public string Setting(string key)
         {
             return new IniFile(Path.Combine(Folder, "Settings.ini")).ReadValue("aerocalc", key);

@@ -186,10 +186,10 @@ namespace AeroCalc
 				case Keys.D2: Two.PerformClick(); break;
 				case Keys.D3: Three.PerformClick(); break;
 				case Keys.D4: Four.PerformClick(); break;
-				case Keys.D5: Five.PerformClick(); break;
+				case Keys.D5: if (e.Shift == false) Five.PerformClick(); break;
 				case Keys.D6: Six.PerformClick(); break;
 				case Keys.D7: Seven.PerformClick(); break;
-				case Keys.D8: Eight.PerformClick(); break;
+				case Keys.D8: if (e.Shift == false) Eight.PerformClick(); break;
 				case Keys.D9: Nine.PerformClick(); break;
 				case Keys.D0: Zero.PerformClick(); break;
 				case Keys.Back: Erase.PerformClick(); break;
@@ -215,8 +215,8 @@ namespace AeroCalc
 
 			// operator key
 			if (e.Shift == true && e.KeyCode == Keys.Oemplus) Plus.PerformClick();
-			if (e.Shift == true && e.KeyCode == Keys.Oem8) Multiply.PerformClick();
-			if (e.Shift == true && e.KeyCode == Keys.OemPipe) Percent.PerformClick();
+			if (e.Shift == true && e.KeyCode == Keys.D8) Multiply.PerformClick();
+			if (e.Shift == true && e.KeyCode == Keys.D5) Percent.PerformClick();
 			if (e.Shift == false && e.KeyCode == Keys.OemMinus) Minus.PerformClick();
 			if (e.Shift == false && e.KeyCode == Keys.OemQuestion) Divide.PerformClick();
 			if (e.Shift == false && e.KeyCode == Keys.Oemplus) Equal.PerformClick();
@@ -834,12 +834,20 @@ namespace AeroCalc
 			// connected to internet?
 			if (IsConnectedToInternet() == true)
 			{
-				WebClient Downloader = new WebClient();
-				Downloader.DownloadFile(new Uri(new IniFile(Directory.GetCurrentDirectory() + "\\Settings.ini").ReadValue("aerocalc", "updatefileurl")),
+				try
+				{
+					using (WebClient Downloader = new WebClient())
+						Downloader.DownloadFile(new Uri(new IniFile(Directory.GetCurrentDirectory() + "\\Settings.ini").ReadValue("aerocalc", "updatefileurl")),
 							Directory.GetCurrentDirectory() + "\\UpdateVersion.txt");
-				string[] DetailList = File.ReadAllLines(Directory.GetCurrentDirectory() + "\\UpdateVersion.txt");
-				Downloader.Dispose();
-				return (int.Parse(DetailList[0]) > int.Parse(VersionNum));
+					string[] DetailList = File.ReadAllLines(Directory.GetCurrentDirectory() + "\\UpdateVersion.txt");
+					return (int.Parse(DetailList[0]) > int.Parse(VersionNum));
+				}
+				catch (Exception ex)
+				{
+					// version file not downloaded or not readable
+					MessageBox.Show(ex.Message, "AeroCalc");
+					return false;
+				}
 			}
 			else
 			{
@@ -900,7 +908,7 @@ namespace AeroCalc
 				MessageBox.Show(ex.Message, "AeroCalc");
 				BackgroundDownloader.ReportProgress(101);
 			}
-			this.Refresh();
+			this.BeginInvoke(new MethodInvoker(this.Refresh));
 		}
 
 		// progress changed
@@ -1029,8 +1037,10 @@ namespace AeroCalc
 				// non-aero. set to designed non-aero mode! :D
 				Color col = set.NonAeroColor;
 				BackColor = col;
-				MenuButton.Image = ReplaceColor(new Bitmap(AeroCalc.Properties.Resources.MenuNavicon), Color.FromArgb(173, 216, 230), col);
-				Erase.Image = ReplaceColor(new Bitmap(AeroCalc.Properties.Resources.Erase), Color.FromArgb(173, 216, 230), col);
+				MenuButton.Image.Dispose();
+				MenuButton.Image = ReplaceColor(AeroCalc.Properties.Resources.MenuNavicon, Color.FromArgb(173, 216, 230), col);
+				if (Erase.Image != null) Erase.Image.Dispose();
+				Erase.Image = ReplaceColor(AeroCalc.Properties.Resources.Erase, Color.FromArgb(173, 216, 230), col);
 				Display.BackColor = col;
 			}
 		}
@@ -1078,7 +1088,7 @@ namespace AeroCalc
 					  .Select(i => str.Substring(i * chunkSize, chunkSize)).ToArray().Reverse().ToArray();
 		}
 
-		// replace color
+		// replace color (the source bitmap is disposed)
 		private static Bitmap ReplaceColor(Bitmap source, Color toReplace, Color replacement)
 		{
 			Bitmap result = new Bitmap(source.Width, source.Height);
@@ -1093,6 +1103,7 @@ namespace AeroCalc
 						result.SetPixel(i, j, pixel);
 				}
 			}
+			source.Dispose();
 			return result;
 		}
 
