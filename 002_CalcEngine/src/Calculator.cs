@@ -593,8 +593,17 @@ namespace CalcEngine
         /// </summary>
         void Press_sinh()
         {
-            input[currentInput] = Math.Sinh(
-                double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+            if (UseRadians)
+            {
+                input[currentInput] = Math.Sinh(
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+            }
+
+            else
+            {
+                input[currentInput] = Math.Sinh(
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+            }
         }
 
         void Press_sin()
@@ -614,8 +623,17 @@ namespace CalcEngine
 
         void Press_cosh()
         {
-            input[currentInput] = Math.Cosh(
-                double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+            if (UseRadians)
+            {
+                input[currentInput] = Math.Cosh(
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+            }
+
+            else
+            {
+                input[currentInput] = Math.Cosh(
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+            }
         }
 
         void Press_cos()
@@ -635,8 +653,17 @@ namespace CalcEngine
 
         void Press_tanh()
         {
-            input[currentInput] = Math.Tanh(
-                double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+            if (UseRadians)
+            {
+                input[currentInput] = Math.Tanh(
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+            }
+
+            else
+            {
+                input[currentInput] = Math.Tanh(
+                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+            }
         }
 
         void Press_tan()
