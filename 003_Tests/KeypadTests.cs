@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -83,9 +84,9 @@ namespace AeroCalc.Tests
                 Assert.Equal("0.5", window.Click("Three", "Zero", "sin"));
                 Assert.Equal("0.5", window.Click("Cancel", "Six", "Zero", "cos"));
                 Assert.Equal("1", window.Click("Cancel", "Four", "Five", "tan"));
-                Assert.Equal(Math.Sinh(1).ToString(), window.Click("Cancel", "One", "sinh"));
-                Assert.Equal(Math.Cosh(1).ToString(), window.Click("Cancel", "One", "cosh"));
-                Assert.Equal(Math.Tanh(1).ToString(), window.Click("Cancel", "One", "tanh"));
+                Assert.Equal(Math.Sinh(1).ToString(CultureInfo.InvariantCulture), window.Click("Cancel", "One", "sinh"));
+                Assert.Equal(Math.Cosh(1).ToString(CultureInfo.InvariantCulture), window.Click("Cancel", "One", "cosh"));
+                Assert.Equal(Math.Tanh(1).ToString(CultureInfo.InvariantCulture), window.Click("Cancel", "One", "tanh"));
                 Assert.Equal("144", window.Click("Cancel", "One", "Two", "square"));
                 Assert.Equal("27", window.Click("Cancel", "Three", "cube"));
                 Assert.Equal("1024", window.Click("Cancel", "Two", "PowerY", "One", "Zero", "Equal"));
@@ -98,7 +99,7 @@ namespace AeroCalc.Tests
                 Assert.Equal("3", window.Click("Cancel", "Three", "Period", "Seven", "Integer"));
                 Assert.Equal("1", window.Click("Cancel", "Seven", "SciModulo", "Three", "Equal"));
                 Assert.Equal("9", window.Click("Cancel", "SciBracketOpen", "One", "Plus", "Two", "SciBracketClose", "Multiply", "Three", "Equal"));
-                Assert.Equal(Math.PI.ToString(), window.Click("Cancel", "Pi"));
+                Assert.Equal(Math.PI.ToString(CultureInfo.InvariantCulture), window.Click("Cancel", "Pi"));
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -46,7 +47,7 @@ namespace AeroCalc.Tests
                 Assert.True(window.Find("ProgrammerCalcPanel1").Visible);
                 window.Click("MenuButton", "ModeScientific");
                 Assert.False(window.Find("ProgrammerCalcPanel1").Visible);
-                Assert.Equal(Math.Sin(3).ToString(), window.Click("Three", "sin"));
+                Assert.Equal(Math.Sin(3).ToString(CultureInfo.InvariantCulture), window.Click("Three", "sin"));
             }
         }
 
