@@ -103,7 +103,7 @@ namespace AeroCalc
 			// show calculation mode
 			if (CalcMode == Mode.Standard)
 			{
-				this.Height = 379;
+				this.Height = StandardModeHeight;
 			}
 			if (CalcMode == Mode.Programmer)
 			{
@@ -515,7 +515,7 @@ namespace AeroCalc
 			}
 			ProgrammerCalcPanel1.Top = 50;
 			StandardCalcPanel.Top = 50;
-			this.Height = 379;
+			this.Height = StandardModeHeight;
 			MenuPanel.Height = 287;
 			CopyOutput.Location = Display.Location;
 			// animate function (from programmer to standard)
@@ -534,7 +534,7 @@ namespace AeroCalc
 			ProgrammerCalcPanel1.Visible = false;
 			ProgrammerCalcPanel2.Visible = false;
 			StandardCalcPanel.Left = 0;
-			this.Width = 316;
+			this.Width = StandardModeWidth;
 		}
 
 		//
