@@ -64,7 +64,7 @@ namespace AeroCalc.Tests
                 Assert.Equal("3", window.Click("RightShift", "Three", "Equal"));
                 Assert.Equal("2", window.Click("Cancel", "Six", "And", "Three", "Equal"));
                 Assert.Equal("7", window.Click("Cancel", "Six", "Or", "Three", "Equal"));
-                Assert.Equal("5", window.Click("Cancel", "Six", "ExpressionOr", "Three", "Equal"));
+                Assert.Equal("5", window.Click("Cancel", "Six", "Xor", "Three", "Equal"));
                 Assert.Equal("10", window.Click("Cancel", "Five", "RotateLeft"));
                 Assert.Equal("5", window.Click("RotateRight"));
                 Assert.Equal("-6", window.Click("Not"));

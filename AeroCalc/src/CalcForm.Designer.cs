@@ -56,7 +56,7 @@ namespace AeroCalc
 			this.RotateLeft = new System.Windows.Forms.Button();
 			this.LeftShift = new System.Windows.Forms.Button();
 			this.ProgBracketClose = new System.Windows.Forms.Button();
-			this.ExpressionOr = new System.Windows.Forms.Button();
+			this.Xor = new System.Windows.Forms.Button();
 			this.ProgModulo = new System.Windows.Forms.Button();
 			this.RightShift = new System.Windows.Forms.Button();
 			this.Pi = new System.Windows.Forms.Button();
@@ -705,7 +705,7 @@ namespace AeroCalc
 			this.ProgrammerCalcPanel1.Controls.Add(this.RotateLeft);
 			this.ProgrammerCalcPanel1.Controls.Add(this.LeftShift);
 			this.ProgrammerCalcPanel1.Controls.Add(this.ProgBracketClose);
-			this.ProgrammerCalcPanel1.Controls.Add(this.ExpressionOr);
+			this.ProgrammerCalcPanel1.Controls.Add(this.Xor);
 			this.ProgrammerCalcPanel1.Controls.Add(this.ProgModulo);
 			this.ProgrammerCalcPanel1.Controls.Add(this.RightShift);
 			this.ProgrammerCalcPanel1.Location = new System.Drawing.Point(306, 50);
@@ -844,21 +844,21 @@ namespace AeroCalc
 			this.ProgBracketClose.UseVisualStyleBackColor = false;
 			this.ProgBracketClose.Click += new System.EventHandler(this.OperationKeyPressed);
 			// 
-			// ExpressionOr
+			// Xor
 			// 
-			this.ExpressionOr.FlatAppearance.BorderSize = 0;
-			this.ExpressionOr.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-			this.ExpressionOr.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-			this.ExpressionOr.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.ExpressionOr.Font = new System.Drawing.Font("Calibri", 12F);
-			this.ExpressionOr.Location = new System.Drawing.Point(49, 164);
-			this.ExpressionOr.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-			this.ExpressionOr.Name = "ExpressionOr";
-			this.ExpressionOr.Size = new System.Drawing.Size(49, 41);
-			this.ExpressionOr.TabIndex = 1000000032;
-			this.ExpressionOr.Text = "Xor";
-			this.ExpressionOr.UseVisualStyleBackColor = false;
-			this.ExpressionOr.Click += new System.EventHandler(this.OperationKeyPressed);
+			this.Xor.FlatAppearance.BorderSize = 0;
+			this.Xor.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+			this.Xor.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+			this.Xor.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.Xor.Font = new System.Drawing.Font("Calibri", 12F);
+			this.Xor.Location = new System.Drawing.Point(49, 164);
+			this.Xor.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+			this.Xor.Name = "Xor";
+			this.Xor.Size = new System.Drawing.Size(49, 41);
+			this.Xor.TabIndex = 1000000032;
+			this.Xor.Text = "Xor";
+			this.Xor.UseVisualStyleBackColor = false;
+			this.Xor.Click += new System.EventHandler(this.OperationKeyPressed);
 			// 
 			// ProgModulo
 			// 
@@ -1883,7 +1883,7 @@ namespace AeroCalc
 		private System.Windows.Forms.Button RotateLeft;
 		private System.Windows.Forms.Button LeftShift;
 		private System.Windows.Forms.Button ProgBracketClose;
-		private System.Windows.Forms.Button ExpressionOr;
+		private System.Windows.Forms.Button Xor;
 		private System.Windows.Forms.Button ProgModulo;
 		private System.Windows.Forms.Button RightShift;
 		private System.Windows.Forms.Label MenuLabel;

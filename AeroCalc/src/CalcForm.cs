@@ -329,7 +329,7 @@ namespace AeroCalc
 				case "RightShift": Display.Text = Engine.InputKey(KeyList.RightShift); break;
 				case "And": Display.Text = Engine.InputKey(KeyList.And); break;
 				case "Or": Display.Text = Engine.InputKey(KeyList.Or); break;
-				case "ExpressionOr": Display.Text = Engine.InputKey(KeyList.Xor); break;
+				case "Xor": Display.Text = Engine.InputKey(KeyList.Xor); break;
 				case "Not": Display.Text = Engine.InputKey(KeyList.Not); break;
 
 				// scientific
