@@ -108,12 +108,12 @@ namespace AeroCalc
 			if (CalcMode == Mode.Programmer)
 			{
 				// switch to programmer mode
-				SLog_Prog_All();
+				SetProgrammerLayout();
 			}
 			if (CalcMode == Mode.Scientific)
 			{
 				// switch to scientific mode
-				SLog_Sci_All();
+				SetScientificLayout();
 			}
 
 			// initialize config
@@ -472,7 +472,7 @@ namespace AeroCalc
 		// function to show programmer calculator panel
 		private void ShowProgrammerCalcPanel()
 		{
-			SLog_Prog1();
+			StartProgrammerLayout();
 			if (Animator.AllowAnimation == true)
 			{
 				while (StandardCalcPanel.Left <= ProgrammerCalcPanel1.Width)
@@ -483,7 +483,7 @@ namespace AeroCalc
 					this.Refresh();
 				}
 			}
-			SLog_Prog2();
+			PlaceProgrammerPanelBeside();
 			if (Animator.AllowAnimation == true)
 			{
 				while (StandardCalcPanel.Top <= ProgrammerCalcPanel2.Top + ProgrammerCalcPanel2.Height)
@@ -495,7 +495,7 @@ namespace AeroCalc
 					this.Refresh();
 				}
 			}
-			SLog_Prog3();
+			PlaceKeypadsBelowBinaryDisplay();
 		}
 
 		// function to hide programmer calculator panel
@@ -556,7 +556,7 @@ namespace AeroCalc
 		// function to show scientific calculator panel
 		private void ShowScientificCalcPanel()
 		{
-			SLog_Sci1();
+			StartScientificLayout();
 			// animate function (from standard to scientific)
 			if (Animator.AllowAnimation == true)
 			{
@@ -568,7 +568,7 @@ namespace AeroCalc
 					this.Refresh();
 				}
 			}
-			SLog_Sci2();
+			PlaceScientificPanelBeside();
 		}
 
 		// function to hide scientific calculator panel
@@ -1138,14 +1138,14 @@ namespace AeroCalc
 		//
 
 		// spaghetti function
-		private void SLog_Prog_All()
+		private void SetProgrammerLayout()
 		{
-			SLog_Prog1();
-			SLog_Prog2();
-			SLog_Prog3();
+			StartProgrammerLayout();
+			PlaceProgrammerPanelBeside();
+			PlaceKeypadsBelowBinaryDisplay();
 		}
 
-		private void SLog_Prog1()
+		private void StartProgrammerLayout()
 		{
 			Period.Enabled = false;
 			Engine.AllowFloatingPointOutput = false;
@@ -1155,7 +1155,7 @@ namespace AeroCalc
 			ProgrammerCalcPanel2.Visible = true;
 		}
 
-		private void SLog_Prog2()
+		private void PlaceProgrammerPanelBeside()
 		{
 			// re-configure item, swap component
 			ProgrammerCalcPanel1.Left = 0;
@@ -1165,7 +1165,7 @@ namespace AeroCalc
 			Display.Top += ProgrammerCalcPanel2.Height;
 		}
 
-		private void SLog_Prog3()
+		private void PlaceKeypadsBelowBinaryDisplay()
 		{
 			ProgrammerCalcPanel1.Top = 50 + ProgrammerCalcPanel2.Height;
 			StandardCalcPanel.Top = 50 + ProgrammerCalcPanel2.Height;
@@ -1175,13 +1175,13 @@ namespace AeroCalc
 		}
 
 		// spaghetti function 2
-		private void SLog_Sci_All()
+		private void SetScientificLayout()
 		{
-			SLog_Sci1();
-			SLog_Sci2();
+			StartScientificLayout();
+			PlaceScientificPanelBeside();
 		}
 
-		private void SLog_Sci1()
+		private void StartScientificLayout()
 		{
 			Period.Enabled = true;
 			Engine.AllowFloatingPointOutput = true;
@@ -1189,7 +1189,7 @@ namespace AeroCalc
 			ScientificCalcPanel.Visible = true;
 		}
 
-		private void SLog_Sci2()
+		private void PlaceScientificPanelBeside()
 		{
 			// re-configure item, swap component
 			ScientificCalcPanel.Left = 0;
