@@ -72,27 +72,27 @@ namespace CalcEngine
             // treated as 5 And 3, which gives 1.
             this.Parser.LocalFunctions.Add("Lsh", new Func<decimal[], decimal>((vals) =>
                 {
-                    return (decimal)((Int64)vals[0] << (int)vals[1]);
+                    return (Int64)vals[0] << (int)vals[1];
                 }));
 
             this.Parser.LocalFunctions.Add("Rsh", new Func<decimal[], decimal>((vals) =>
             {
-                return (decimal)((Int64)vals[0] >> (int)vals[1]);
+                return (Int64)vals[0] >> (int)vals[1];
             }));
 
             this.Parser.LocalFunctions.Add("And", new Func<decimal[], decimal>((vals) =>
             {
-                return (decimal)((Int64)vals[0] & (Int64)vals[1]);
+                return (Int64)vals[0] & (Int64)vals[1];
             }));
 
             this.Parser.LocalFunctions.Add("Or", new Func<decimal[], decimal>((vals) =>
             {
-                return (decimal)((Int64)vals[0] | (Int64)vals[1]);
+                return (Int64)vals[0] | (Int64)vals[1];
             }));
 
             this.Parser.LocalFunctions.Add("Xor", new Func<decimal[], decimal>((vals) =>
             {
-                return (decimal)((Int64)vals[0] ^ (Int64)vals[1]);
+                return (Int64)vals[0] ^ (Int64)vals[1];
             }));
 
             // yRoot(x, y) is x raised to 1/y, so yRoot(27, 3) gives 3. Going through double means
