@@ -593,17 +593,8 @@ namespace CalcEngine
         /// </summary>
         void Press_sinh()
         {
-            if (UseRadians)
-            {
-                input[currentInput] = Math.Sinh(
-                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
-            }
-
-            else
-            {
-                input[currentInput] = Math.Sinh(
-                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
-            }
+            input[currentInput] = Math.Sinh(
+                double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
         }
 
         void Press_sin()
@@ -623,17 +614,8 @@ namespace CalcEngine
 
         void Press_cosh()
         {
-            if (UseRadians)
-            {
-                input[currentInput] = Math.Cosh(
-                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
-            }
-
-            else
-            {
-                input[currentInput] = Math.Cosh(
-                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
-            }
+            input[currentInput] = Math.Cosh(
+                double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
         }
 
         void Press_cos()
@@ -653,17 +635,8 @@ namespace CalcEngine
 
         void Press_tanh()
         {
-            if (UseRadians)
-            {
-                input[currentInput] = Math.Tanh(
-                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
-            }
-
-            else
-            {
-                input[currentInput] = Math.Tanh(
-                    double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
-            }
+            input[currentInput] = Math.Tanh(
+                double.Parse(input[currentInput], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
         }
 
         void Press_tan()
