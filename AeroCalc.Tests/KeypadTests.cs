@@ -115,12 +115,12 @@ namespace AeroCalc.Tests
                 window.Click("ModeProgrammer");
                 Assert.Equal("Programmer", window.Find("MenuLabel").Text);
                 Assert.False(window.Find("ModeProgrammer").Visible);
-                Assert.True(window.Find("ProgrammerCalcPanel1").Visible);
-                Assert.Equal(316 + window.Find("ProgrammerCalcPanel1").Width, window.Form.Width);
+                Assert.True(window.Find("ProgrammerCalcPanel").Visible);
+                Assert.Equal(316 + window.Find("ProgrammerCalcPanel").Width, window.Form.Width);
 
                 window.Click("MenuButton", "ModeScientific");
                 Assert.Equal("Scientific", window.Find("MenuLabel").Text);
-                Assert.False(window.Find("ProgrammerCalcPanel1").Visible);
+                Assert.False(window.Find("ProgrammerCalcPanel").Visible);
                 Assert.True(window.Find("ScientificCalcPanel").Visible);
                 Assert.True(window.Find("Period").Enabled);
 

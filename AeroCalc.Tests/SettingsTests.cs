@@ -44,9 +44,9 @@ namespace AeroCalc.Tests
 
                 // The mode switches now slide through Animation and AnimateWindow.
                 window.Click("MenuButton", "ModeProgrammer");
-                Assert.True(window.Find("ProgrammerCalcPanel1").Visible);
+                Assert.True(window.Find("ProgrammerCalcPanel").Visible);
                 window.Click("MenuButton", "ModeScientific");
-                Assert.False(window.Find("ProgrammerCalcPanel1").Visible);
+                Assert.False(window.Find("ProgrammerCalcPanel").Visible);
                 Assert.Equal(Math.Sin(3).ToString(CultureInfo.InvariantCulture), window.Click("Three", "sin"));
             }
         }
@@ -79,7 +79,7 @@ namespace AeroCalc.Tests
                 window.Form.Location = new Point(240, 130);
                 window.Reopen();
                 Assert.Equal("Programmer", window.Find("MenuLabel").Text);
-                Assert.True(window.Find("ProgrammerCalcPanel1").Visible);
+                Assert.True(window.Find("ProgrammerCalcPanel").Visible);
                 Assert.Equal(new Point(240, 130), window.Form.Location);
 
                 window.Click("MenuButton", "ModeSettings");

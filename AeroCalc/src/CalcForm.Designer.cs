@@ -47,7 +47,7 @@ namespace AeroCalc
 			this.ModeScientific = new System.Windows.Forms.Button();
 			this.ModeProgrammer = new System.Windows.Forms.Button();
 			this.FocusCapture = new System.Windows.Forms.TextBox();
-			this.ProgrammerCalcPanel1 = new System.Windows.Forms.Panel();
+			this.ProgrammerCalcPanel = new System.Windows.Forms.Panel();
 			this.RotateRight = new System.Windows.Forms.Button();
 			this.Or = new System.Windows.Forms.Button();
 			this.And = new System.Windows.Forms.Button();
@@ -106,7 +106,7 @@ namespace AeroCalc
 			this.BackgroundDownloader = new System.ComponentModel.BackgroundWorker();
 			this.CopyOutput = new System.Windows.Forms.Button();
 			this.MenuButton = new System.Windows.Forms.Button();
-			this.ProgrammerCalcPanel2 = new System.Windows.Forms.Panel();
+			this.BinaryDisplayPanel = new System.Windows.Forms.Panel();
 			this.BinaryDisplay1 = new System.Windows.Forms.Label();
 			this.BinaryDisplay2 = new System.Windows.Forms.Label();
 			this.BinaryDisplay3 = new System.Windows.Forms.Label();
@@ -125,13 +125,13 @@ namespace AeroCalc
 			this.BinaryDisplay16 = new System.Windows.Forms.Label();
 			this.StandardCalcPanel.SuspendLayout();
 			this.MenuPanel.SuspendLayout();
-			this.ProgrammerCalcPanel1.SuspendLayout();
+			this.ProgrammerCalcPanel.SuspendLayout();
 			this.ScientificCalcPanel.SuspendLayout();
 			this.SettingsPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.NAero_LogBaseSelector)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.Picture_Icon)).BeginInit();
 			this.UpdatePanel.SuspendLayout();
-			this.ProgrammerCalcPanel2.SuspendLayout();
+			this.BinaryDisplayPanel.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// Clear
@@ -695,26 +695,26 @@ namespace AeroCalc
 			this.FocusCapture.TabIndex = 0;
 			this.FocusCapture.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusCapture_KeyDown);
 			// 
-			// ProgrammerCalcPanel1
+			// ProgrammerCalcPanel
 			// 
-			this.ProgrammerCalcPanel1.Controls.Add(this.RotateRight);
-			this.ProgrammerCalcPanel1.Controls.Add(this.Or);
-			this.ProgrammerCalcPanel1.Controls.Add(this.And);
-			this.ProgrammerCalcPanel1.Controls.Add(this.ProgBracketOpen);
-			this.ProgrammerCalcPanel1.Controls.Add(this.Not);
-			this.ProgrammerCalcPanel1.Controls.Add(this.RotateLeft);
-			this.ProgrammerCalcPanel1.Controls.Add(this.LeftShift);
-			this.ProgrammerCalcPanel1.Controls.Add(this.ProgBracketClose);
-			this.ProgrammerCalcPanel1.Controls.Add(this.Xor);
-			this.ProgrammerCalcPanel1.Controls.Add(this.ProgModulo);
-			this.ProgrammerCalcPanel1.Controls.Add(this.RightShift);
-			this.ProgrammerCalcPanel1.Location = new System.Drawing.Point(306, 50);
-			this.ProgrammerCalcPanel1.Name = "ProgrammerCalcPanel1";
-			this.ProgrammerCalcPanel1.Size = new System.Drawing.Size(98, 290);
-			this.ProgrammerCalcPanel1.TabIndex = 100000000;
-			this.ProgrammerCalcPanel1.Visible = false;
-			this.ProgrammerCalcPanel1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseDown);
-			this.ProgrammerCalcPanel1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseMove);
+			this.ProgrammerCalcPanel.Controls.Add(this.RotateRight);
+			this.ProgrammerCalcPanel.Controls.Add(this.Or);
+			this.ProgrammerCalcPanel.Controls.Add(this.And);
+			this.ProgrammerCalcPanel.Controls.Add(this.ProgBracketOpen);
+			this.ProgrammerCalcPanel.Controls.Add(this.Not);
+			this.ProgrammerCalcPanel.Controls.Add(this.RotateLeft);
+			this.ProgrammerCalcPanel.Controls.Add(this.LeftShift);
+			this.ProgrammerCalcPanel.Controls.Add(this.ProgBracketClose);
+			this.ProgrammerCalcPanel.Controls.Add(this.Xor);
+			this.ProgrammerCalcPanel.Controls.Add(this.ProgModulo);
+			this.ProgrammerCalcPanel.Controls.Add(this.RightShift);
+			this.ProgrammerCalcPanel.Location = new System.Drawing.Point(306, 50);
+			this.ProgrammerCalcPanel.Name = "ProgrammerCalcPanel";
+			this.ProgrammerCalcPanel.Size = new System.Drawing.Size(98, 290);
+			this.ProgrammerCalcPanel.TabIndex = 100000000;
+			this.ProgrammerCalcPanel.Visible = false;
+			this.ProgrammerCalcPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseDown);
+			this.ProgrammerCalcPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseMove);
 			// 
 			// RotateRight
 			// 
@@ -1559,31 +1559,31 @@ namespace AeroCalc
 			this.MenuButton.MouseMove += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseMove);
 			this.MenuButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.CaptureFocus);
 			// 
-			// ProgrammerCalcPanel2
+			// BinaryDisplayPanel
 			// 
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay1);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay2);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay3);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay4);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay5);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay6);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay7);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay8);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay9);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay10);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay11);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay12);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay13);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay14);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay15);
-			this.ProgrammerCalcPanel2.Controls.Add(this.BinaryDisplay16);
-			this.ProgrammerCalcPanel2.Location = new System.Drawing.Point(0, 348);
-			this.ProgrammerCalcPanel2.Name = "ProgrammerCalcPanel2";
-			this.ProgrammerCalcPanel2.Size = new System.Drawing.Size(404, 50);
-			this.ProgrammerCalcPanel2.TabIndex = 100000004;
-			this.ProgrammerCalcPanel2.Visible = false;
-			this.ProgrammerCalcPanel2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseDown);
-			this.ProgrammerCalcPanel2.MouseMove += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseMove);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay1);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay2);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay3);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay4);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay5);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay6);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay7);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay8);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay9);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay10);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay11);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay12);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay13);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay14);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay15);
+			this.BinaryDisplayPanel.Controls.Add(this.BinaryDisplay16);
+			this.BinaryDisplayPanel.Location = new System.Drawing.Point(0, 348);
+			this.BinaryDisplayPanel.Name = "BinaryDisplayPanel";
+			this.BinaryDisplayPanel.Size = new System.Drawing.Size(404, 50);
+			this.BinaryDisplayPanel.TabIndex = 100000004;
+			this.BinaryDisplayPanel.Visible = false;
+			this.BinaryDisplayPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseDown);
+			this.BinaryDisplayPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseMove);
 			// 
 			// BinaryDisplay1
 			// 
@@ -1779,7 +1779,7 @@ namespace AeroCalc
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.LightBlue;
 			this.ClientSize = new System.Drawing.Size(1158, 469);
-			this.Controls.Add(this.ProgrammerCalcPanel2);
+			this.Controls.Add(this.BinaryDisplayPanel);
 			this.Controls.Add(this.UpdatePanel);
 			this.Controls.Add(this.SettingsPanel);
 			this.Controls.Add(this.MenuPanel);
@@ -1789,7 +1789,7 @@ namespace AeroCalc
 			this.Controls.Add(this.MenuLabel);
 			this.Controls.Add(this.FocusCapture);
 			this.Controls.Add(this.ScientificCalcPanel);
-			this.Controls.Add(this.ProgrammerCalcPanel1);
+			this.Controls.Add(this.ProgrammerCalcPanel);
 			this.Controls.Add(this.MenuButton);
 			this.Controls.Add(this.StandardCalcPanel);
 			this.DoubleBuffered = true;
@@ -1809,15 +1809,15 @@ namespace AeroCalc
 			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.CalcForm_MouseMove);
 			this.StandardCalcPanel.ResumeLayout(false);
 			this.MenuPanel.ResumeLayout(false);
-			this.ProgrammerCalcPanel1.ResumeLayout(false);
+			this.ProgrammerCalcPanel.ResumeLayout(false);
 			this.ScientificCalcPanel.ResumeLayout(false);
 			this.SettingsPanel.ResumeLayout(false);
 			this.SettingsPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.NAero_LogBaseSelector)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.Picture_Icon)).EndInit();
 			this.UpdatePanel.ResumeLayout(false);
-			this.ProgrammerCalcPanel2.ResumeLayout(false);
-			this.ProgrammerCalcPanel2.PerformLayout();
+			this.BinaryDisplayPanel.ResumeLayout(false);
+			this.BinaryDisplayPanel.PerformLayout();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
@@ -1852,7 +1852,7 @@ namespace AeroCalc
 		private System.Windows.Forms.Button Percent;
 		private System.Windows.Forms.Button Reciprocal;
 		private System.Windows.Forms.TextBox FocusCapture;
-		private System.Windows.Forms.Panel ProgrammerCalcPanel1;
+		private System.Windows.Forms.Panel ProgrammerCalcPanel;
 		private System.Windows.Forms.Panel ScientificCalcPanel;
 		private System.Windows.Forms.Button Pi;
 		private System.Windows.Forms.Label InfoLabel;
@@ -1928,6 +1928,6 @@ namespace AeroCalc
 		private System.Windows.Forms.Label BinaryDisplay3;
 		private System.Windows.Forms.Label BinaryDisplay2;
 		private System.Windows.Forms.Label BinaryDisplay1;
-		private System.Windows.Forms.Panel ProgrammerCalcPanel2;
+		private System.Windows.Forms.Panel BinaryDisplayPanel;
 	}
 }

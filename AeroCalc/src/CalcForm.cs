@@ -81,8 +81,8 @@ namespace AeroCalc
 
 			this.Width = StandardModeWidth;
 			this.Height = StandardModeHeight;
-			ProgrammerCalcPanel2.Top = 50;
-			ProgrammerCalcPanel2.SendToBack();
+			BinaryDisplayPanel.Top = 50;
+			BinaryDisplayPanel.SendToBack();
 
 			// on output changed
 			Engine.OutputChanged += OutputChanged;
@@ -256,7 +256,7 @@ namespace AeroCalc
 			catch
 			{
 				// error/out of range (cannot express value in terms of 64bit binary string)
-				foreach (Control ctr in ProgrammerCalcPanel2.Controls)
+				foreach (Control ctr in BinaryDisplayPanel.Controls)
 				{
 					ctr.Text = "0000";
 				}
@@ -378,7 +378,7 @@ namespace AeroCalc
 				MenuButton.Image = AeroCalc.Properties.Resources.MenuArrow;
 				Animator.Animate(MenuButton, Animation.Effect.Slide, 100, 0);
 				StandardCalcPanel.Enabled = false;
-				ProgrammerCalcPanel1.Enabled = false;
+				ProgrammerCalcPanel.Enabled = false;
 				ScientificCalcPanel.Enabled = false;
 				SettingsPanel.Enabled = false;
 				MenuVisible = true;
@@ -408,7 +408,7 @@ namespace AeroCalc
 				MenuButton.Image = AeroCalc.Properties.Resources.MenuNavicon;
 				Animator.Animate(MenuButton, Animation.Effect.Slide, 100, 0);
 				StandardCalcPanel.Enabled = true;
-				ProgrammerCalcPanel1.Enabled = true;
+				ProgrammerCalcPanel.Enabled = true;
 				ScientificCalcPanel.Enabled = true;
 				SettingsPanel.Enabled = true;
 				Animator.Animate(MenuLabel, Animation.Effect.Slide, 100, 0);
@@ -475,9 +475,9 @@ namespace AeroCalc
 			StartProgrammerLayout();
 			if (Animator.AllowAnimation == true)
 			{
-				while (StandardCalcPanel.Left <= ProgrammerCalcPanel1.Width)
+				while (StandardCalcPanel.Left <= ProgrammerCalcPanel.Width)
 				{
-					ProgrammerCalcPanel1.Left += ControlResizeRange;
+					ProgrammerCalcPanel.Left += ControlResizeRange;
 					StandardCalcPanel.Left += ControlResizeRange;
 					this.Width += ControlResizeRange;
 					this.Refresh();
@@ -486,9 +486,9 @@ namespace AeroCalc
 			PlaceProgrammerPanelBeside();
 			if (Animator.AllowAnimation == true)
 			{
-				while (StandardCalcPanel.Top <= ProgrammerCalcPanel2.Top + ProgrammerCalcPanel2.Height)
+				while (StandardCalcPanel.Top <= BinaryDisplayPanel.Top + BinaryDisplayPanel.Height)
 				{
-					ProgrammerCalcPanel1.Top += ControlResizeRange;
+					ProgrammerCalcPanel.Top += ControlResizeRange;
 					StandardCalcPanel.Top += ControlResizeRange;
 					MenuPanel.Height += ControlResizeRange;
 					this.Height += ControlResizeRange;
@@ -501,19 +501,19 @@ namespace AeroCalc
 		// function to hide programmer calculator panel
 		private void HideProgrammerCalcPanel()
 		{
-			Display.Top -= ProgrammerCalcPanel2.Height;
+			Display.Top -= BinaryDisplayPanel.Height;
 			if (Animator.AllowAnimation == true)
 			{
 				while (StandardCalcPanel.Top >= 50)
 				{
-					ProgrammerCalcPanel1.Top -= ControlResizeRange;
+					ProgrammerCalcPanel.Top -= ControlResizeRange;
 					StandardCalcPanel.Top -= ControlResizeRange;
 					MenuPanel.Height -= ControlResizeRange;
 					this.Height -= ControlResizeRange;
 					this.Refresh();
 				}
 			}
-			ProgrammerCalcPanel1.Top = 50;
+			ProgrammerCalcPanel.Top = 50;
 			StandardCalcPanel.Top = 50;
 			this.Height = StandardModeHeight;
 			MenuPanel.Height = 287;
@@ -521,9 +521,9 @@ namespace AeroCalc
 			// animate function (from programmer to standard)
 			if (Animator.AllowAnimation == true)
 			{
-				while (ProgrammerCalcPanel1.Left > 0 - ProgrammerCalcPanel1.Width)
+				while (ProgrammerCalcPanel.Left > 0 - ProgrammerCalcPanel.Width)
 				{
-					ProgrammerCalcPanel1.Left -= ControlResizeRange;
+					ProgrammerCalcPanel.Left -= ControlResizeRange;
 					StandardCalcPanel.Left -= ControlResizeRange;
 					this.Width -= ControlResizeRange;
 					this.Refresh();
@@ -531,8 +531,8 @@ namespace AeroCalc
 			}
 
 			// set standard panel to visible, hide other
-			ProgrammerCalcPanel1.Visible = false;
-			ProgrammerCalcPanel2.Visible = false;
+			ProgrammerCalcPanel.Visible = false;
+			BinaryDisplayPanel.Visible = false;
 			StandardCalcPanel.Left = 0;
 			this.Width = StandardModeWidth;
 		}
@@ -1150,27 +1150,27 @@ namespace AeroCalc
 			Period.Enabled = false;
 			Engine.AllowFloatingPointOutput = false;
 			Display.Text = Engine.Remove_Period();
-			ProgrammerCalcPanel1.Left = 0 - ProgrammerCalcPanel1.Width;
-			ProgrammerCalcPanel1.Visible = true;
-			ProgrammerCalcPanel2.Visible = true;
+			ProgrammerCalcPanel.Left = 0 - ProgrammerCalcPanel.Width;
+			ProgrammerCalcPanel.Visible = true;
+			BinaryDisplayPanel.Visible = true;
 		}
 
 		private void PlaceProgrammerPanelBeside()
 		{
 			// re-configure item, swap component
-			ProgrammerCalcPanel1.Left = 0;
-			ProgrammerCalcPanel1.Top = 50;
-			StandardCalcPanel.Left = ProgrammerCalcPanel1.Width;
-			this.Width = StandardModeWidth + ProgrammerCalcPanel1.Width;
-			Display.Top += ProgrammerCalcPanel2.Height;
+			ProgrammerCalcPanel.Left = 0;
+			ProgrammerCalcPanel.Top = 50;
+			StandardCalcPanel.Left = ProgrammerCalcPanel.Width;
+			this.Width = StandardModeWidth + ProgrammerCalcPanel.Width;
+			Display.Top += BinaryDisplayPanel.Height;
 		}
 
 		private void PlaceKeypadsBelowBinaryDisplay()
 		{
-			ProgrammerCalcPanel1.Top = 50 + ProgrammerCalcPanel2.Height;
-			StandardCalcPanel.Top = 50 + ProgrammerCalcPanel2.Height;
-			this.Height = StandardModeHeight + ProgrammerCalcPanel2.Height;
-			MenuPanel.Height = 287 + ProgrammerCalcPanel2.Height;
+			ProgrammerCalcPanel.Top = 50 + BinaryDisplayPanel.Height;
+			StandardCalcPanel.Top = 50 + BinaryDisplayPanel.Height;
+			this.Height = StandardModeHeight + BinaryDisplayPanel.Height;
+			MenuPanel.Height = 287 + BinaryDisplayPanel.Height;
 			CopyOutput.Location = Display.Location;
 		}
 
