@@ -43,7 +43,7 @@ namespace AeroCalc.Tests
             using (Window window = new Window())
             {
                 UpdateServer server = CheckAgainst(window, "4");
-                Control status = window.Find("UpdateLabel1");
+                Control status = window.Find("UpdateStatusLabel");
                 for (int wait = 0; wait < 200 && !status.Text.StartsWith("Update was"); wait++)
                 {
                     Application.DoEvents();
@@ -63,7 +63,7 @@ namespace AeroCalc.Tests
             using (Window window = new Window())
             {
                 CheckAgainst(window, "3").Stop();
-                Assert.Equal("There were no updates available currently.", window.Find("UpdateLabel1").Text);
+                Assert.Equal("There were no updates available currently.", window.Find("UpdateStatusLabel").Text);
             }
         }
 
@@ -80,7 +80,7 @@ namespace AeroCalc.Tests
                     CheckAgainst(window, "4", "missing.txt").Stop();
                 }
                 Assert.Equal("AeroCalc", caption);
-                Assert.Equal("There were no updates available currently.", window.Find("UpdateLabel1").Text);
+                Assert.Equal("There were no updates available currently.", window.Find("UpdateStatusLabel").Text);
             }
         }
     }

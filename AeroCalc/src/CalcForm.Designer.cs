@@ -100,9 +100,9 @@ namespace AeroCalc
 			this.Label_Language = new System.Windows.Forms.Label();
 			this.UpdatePanel = new System.Windows.Forms.Panel();
 			this.NAero_CloseToUpdate = new System.Windows.Forms.Button();
-			this.UpdateLabel2 = new System.Windows.Forms.Label();
+			this.UpdateStepLabel = new System.Windows.Forms.Label();
 			this.NAero_UpdateProgress = new System.Windows.Forms.ProgressBar();
-			this.UpdateLabel1 = new System.Windows.Forms.Label();
+			this.UpdateStatusLabel = new System.Windows.Forms.Label();
 			this.BackgroundDownloader = new System.ComponentModel.BackgroundWorker();
 			this.CopyOutput = new System.Windows.Forms.Button();
 			this.MenuButton = new System.Windows.Forms.Button();
@@ -1465,9 +1465,9 @@ namespace AeroCalc
 			// 
 			this.UpdatePanel.BackColor = System.Drawing.Color.White;
 			this.UpdatePanel.Controls.Add(this.NAero_CloseToUpdate);
-			this.UpdatePanel.Controls.Add(this.UpdateLabel2);
+			this.UpdatePanel.Controls.Add(this.UpdateStepLabel);
 			this.UpdatePanel.Controls.Add(this.NAero_UpdateProgress);
-			this.UpdatePanel.Controls.Add(this.UpdateLabel1);
+			this.UpdatePanel.Controls.Add(this.UpdateStatusLabel);
 			this.UpdatePanel.Location = new System.Drawing.Point(410, 348);
 			this.UpdatePanel.Name = "UpdatePanel";
 			this.UpdatePanel.Size = new System.Drawing.Size(300, 100);
@@ -1487,14 +1487,14 @@ namespace AeroCalc
 			this.NAero_CloseToUpdate.Visible = false;
 			this.NAero_CloseToUpdate.Click += new System.EventHandler(this.CloseToUpdate_Click);
 			// 
-			// UpdateLabel2
+			// UpdateStepLabel
 			// 
-			this.UpdateLabel2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-			this.UpdateLabel2.Font = new System.Drawing.Font("Calibri", 10F);
-			this.UpdateLabel2.Location = new System.Drawing.Point(3, 67);
-			this.UpdateLabel2.Name = "UpdateLabel2";
-			this.UpdateLabel2.Size = new System.Drawing.Size(294, 17);
-			this.UpdateLabel2.TabIndex = 10;
+			this.UpdateStepLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+			this.UpdateStepLabel.Font = new System.Drawing.Font("Calibri", 10F);
+			this.UpdateStepLabel.Location = new System.Drawing.Point(3, 67);
+			this.UpdateStepLabel.Name = "UpdateStepLabel";
+			this.UpdateStepLabel.Size = new System.Drawing.Size(294, 17);
+			this.UpdateStepLabel.TabIndex = 10;
 			// 
 			// NAero_UpdateProgress
 			// 
@@ -1506,15 +1506,15 @@ namespace AeroCalc
 			this.NAero_UpdateProgress.TabIndex = 6;
 			this.NAero_UpdateProgress.Visible = false;
 			// 
-			// UpdateLabel1
+			// UpdateStatusLabel
 			// 
-			this.UpdateLabel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-			this.UpdateLabel1.Font = new System.Drawing.Font("Calibri", 10F);
-			this.UpdateLabel1.Location = new System.Drawing.Point(3, 4);
-			this.UpdateLabel1.Name = "UpdateLabel1";
-			this.UpdateLabel1.Size = new System.Drawing.Size(294, 34);
-			this.UpdateLabel1.TabIndex = 5;
-			this.UpdateLabel1.Text = "Checking for updates...";
+			this.UpdateStatusLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+			this.UpdateStatusLabel.Font = new System.Drawing.Font("Calibri", 10F);
+			this.UpdateStatusLabel.Location = new System.Drawing.Point(3, 4);
+			this.UpdateStatusLabel.Name = "UpdateStatusLabel";
+			this.UpdateStatusLabel.Size = new System.Drawing.Size(294, 34);
+			this.UpdateStatusLabel.TabIndex = 5;
+			this.UpdateStatusLabel.Text = "Checking for updates...";
 			// 
 			// BackgroundDownloader
 			// 
@@ -1896,9 +1896,9 @@ namespace AeroCalc
 		private System.Windows.Forms.Button NAero_UpdateCheck;
 		private System.Windows.Forms.Panel UpdatePanel;
 		private System.Windows.Forms.ProgressBar NAero_UpdateProgress;
-		private System.Windows.Forms.Label UpdateLabel1;
+		private System.Windows.Forms.Label UpdateStatusLabel;
 		private System.ComponentModel.BackgroundWorker BackgroundDownloader;
-		private System.Windows.Forms.Label UpdateLabel2;
+		private System.Windows.Forms.Label UpdateStepLabel;
 		private System.Windows.Forms.Label Label_NonaeroColor;
 		private System.Windows.Forms.Button NAero_ChangeNonaeroColor;
 		private System.Windows.Forms.Button NAero_CloseToUpdate;

@@ -743,7 +743,7 @@ namespace AeroCalc
 			Label_IconInfo.Text = lng.Text_IconAuthor + " " + IconAuthorName;
 			Label_AeroCalcWebsite.Text = lng.Text_AeroCalcWebsite;
 			NAero_UpdateCheck.Text = lng.Text_CheckForUpdates;
-			UpdateLabel1.Text = lng.Text_CheckingForUpdates;
+			UpdateStatusLabel.Text = lng.Text_CheckingForUpdates;
 			NAero_CloseToUpdate.Text = lng.Text_Close;
 			CopyOutput.Text = lng.Text_Copy;
 		}
@@ -799,7 +799,7 @@ namespace AeroCalc
 			if (CheckForUpdates(VersionNum) == true)
 			{
 				NAero_UpdateProgress.Show();
-				UpdateLabel1.Text = "Downloading updates available...";
+				UpdateStatusLabel.Text = "Downloading updates available...";
 				BackgroundDownloader.RunWorkerAsync();
 				this.Refresh();
 
@@ -814,7 +814,7 @@ namespace AeroCalc
 			}
 			else
 			{
-				UpdateLabel1.Text = "There were no updates available currently.";
+				UpdateStatusLabel.Text = "There were no updates available currently.";
 				NAero_CloseToUpdate.Top = 41;
 				NAero_CloseToUpdate.Show();
 				this.Refresh();
@@ -916,21 +916,21 @@ namespace AeroCalc
 		{
 			switch (e.ProgressPercentage)
 			{
-				case 1: UpdateLabel2.Text = "Initializing..."; break;
-				case 2: UpdateLabel2.Text = "Retrieving download location..."; break;
-				case 3: UpdateLabel2.Text = "Creating temporary directory..."; break;
-				case 4: UpdateLabel2.Text = "Initializing downloader..."; break;
-				case 5: UpdateLabel2.Text = "Downloading files..."; break;
-				case 6: UpdateLabel2.Text = "Disposing downloader..."; break;
-				case 7: UpdateLabel2.Text = "Extracting updates..."; break;
-				case 10: UpdateLabel2.Text = "Checking if temporary directory already exists..."; break;
+				case 1: UpdateStepLabel.Text = "Initializing..."; break;
+				case 2: UpdateStepLabel.Text = "Retrieving download location..."; break;
+				case 3: UpdateStepLabel.Text = "Creating temporary directory..."; break;
+				case 4: UpdateStepLabel.Text = "Initializing downloader..."; break;
+				case 5: UpdateStepLabel.Text = "Downloading files..."; break;
+				case 6: UpdateStepLabel.Text = "Disposing downloader..."; break;
+				case 7: UpdateStepLabel.Text = "Extracting updates..."; break;
+				case 10: UpdateStepLabel.Text = "Checking if temporary directory already exists..."; break;
 				case 100:
-					UpdateLabel1.Text = "Update was downloaded successfully. Close AeroCalc to apply new updates.";
-					UpdateLabel2.Text = string.Empty;
+					UpdateStatusLabel.Text = "Update was downloaded successfully. Close AeroCalc to apply new updates.";
+					UpdateStepLabel.Text = string.Empty;
 					break;
 				case 101:
-					UpdateLabel1.Text = "An error has occured while downloading updates.";
-					UpdateLabel2.Text = string.Empty;
+					UpdateStatusLabel.Text = "An error has occured while downloading updates.";
+					UpdateStepLabel.Text = string.Empty;
 					NAero_CloseToUpdate.Show();
 					ModifyProgressBarColor.SetState(NAero_UpdateProgress, 3);
 					break;
