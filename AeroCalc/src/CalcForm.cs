@@ -235,23 +235,23 @@ namespace AeroCalc
 		{
 			try
 			{
-				string[] binblc = Split(Convert.ToString(Convert.ToInt64(Engine.Output), 2).PadLeft(64, '0'), 4);
-				BinaryDisplay1.Text = binblc[0];
-				BinaryDisplay2.Text = binblc[1];
-				BinaryDisplay3.Text = binblc[2];
-				BinaryDisplay4.Text = binblc[3];
-				BinaryDisplay5.Text = binblc[4];
-				BinaryDisplay6.Text = binblc[5];
-				BinaryDisplay7.Text = binblc[6];
-				BinaryDisplay8.Text = binblc[7];
-				BinaryDisplay9.Text = binblc[8];
-				BinaryDisplay10.Text = binblc[9];
-				BinaryDisplay11.Text = binblc[10];
-				BinaryDisplay12.Text = binblc[11];
-				BinaryDisplay13.Text = binblc[12];
-				BinaryDisplay14.Text = binblc[13];
-				BinaryDisplay15.Text = binblc[14];
-				BinaryDisplay16.Text = binblc[15];
+				string[] BinaryBlocks = Split(Convert.ToString(Convert.ToInt64(Engine.Output), 2).PadLeft(64, '0'), 4);
+				BinaryDisplay1.Text = BinaryBlocks[0];
+				BinaryDisplay2.Text = BinaryBlocks[1];
+				BinaryDisplay3.Text = BinaryBlocks[2];
+				BinaryDisplay4.Text = BinaryBlocks[3];
+				BinaryDisplay5.Text = BinaryBlocks[4];
+				BinaryDisplay6.Text = BinaryBlocks[5];
+				BinaryDisplay7.Text = BinaryBlocks[6];
+				BinaryDisplay8.Text = BinaryBlocks[7];
+				BinaryDisplay9.Text = BinaryBlocks[8];
+				BinaryDisplay10.Text = BinaryBlocks[9];
+				BinaryDisplay11.Text = BinaryBlocks[10];
+				BinaryDisplay12.Text = BinaryBlocks[11];
+				BinaryDisplay13.Text = BinaryBlocks[12];
+				BinaryDisplay14.Text = BinaryBlocks[13];
+				BinaryDisplay15.Text = BinaryBlocks[14];
+				BinaryDisplay16.Text = BinaryBlocks[15];
 			}
 			catch
 			{
@@ -996,10 +996,10 @@ namespace AeroCalc
 				if (Environment.OSVersion.Version.Major >= 6)
 				{
 					// check if aero is enabled
-					int am = 0;
-					DwmIsCompositionEnabled(ref am);
+					int AeroEnabled = 0;
+					DwmIsCompositionEnabled(ref AeroEnabled);
 
-					if (am > 0)
+					if (AeroEnabled > 0)
 					{
 						// extend to mimic aero
 						// enable aero mode
