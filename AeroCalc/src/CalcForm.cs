@@ -25,7 +25,7 @@ namespace AeroCalc
 		{
 			public int Left;
 			public int Right;
-			public int Buttom;
+			public int Bottom;
 			public int Top;
 		};
 
@@ -990,7 +990,7 @@ namespace AeroCalc
 
 				MARGINS Margins;
 
-				Margins.Left = Margins.Top = Margins.Right = Margins.Buttom = -1;
+				Margins.Left = Margins.Top = Margins.Right = Margins.Bottom = -1;
 
 				// check whatever os is windows (since it would except if not)
 				if (Environment.OSVersion.Version.Major >= 6)
