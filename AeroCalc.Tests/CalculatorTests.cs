@@ -7,7 +7,7 @@ using Xunit;
 namespace AeroCalc.Tests
 {
     /// <summary>
-    /// Calculator's own rules that the keypad jobs rest on.
+    /// Calculator's own rules that the keypad rests on.
     /// </summary>
     public class CalculatorTests
     {

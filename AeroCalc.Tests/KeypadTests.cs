@@ -6,7 +6,7 @@ using Xunit;
 namespace AeroCalc.Tests
 {
     /// <summary>
-    /// Each job of the keypad, clicked or typed in the running window.
+    /// Each kind of key on the keypad, clicked or typed in the running window.
     /// </summary>
     public class KeypadTests
     {
