@@ -42,7 +42,7 @@ namespace AeroCalc.Tests
                 Assert.Equal("False", window.Setting("noanimations"));
                 Assert.Equal("DejaVu Sans", window.Find("Display").Font.Name);
 
-                // The mode switches now slide through Animation and AnimateWindow.
+                // With animations on, the mode switches slide through Animation and AnimateWindow.
                 window.Click("MenuButton", "ModeProgrammer");
                 Assert.True(window.Find("ProgrammerCalcPanel").Visible);
                 window.Click("MenuButton", "ModeScientific");
